@@ -1,5 +1,4 @@
 using Aspose.Cells;
-using Lib;
 
 namespace JalvoVik
 {

@@ -1,0 +1,9 @@
+namespace JalvoVik.HelperClasses
+{
+    public enum ExportFormat
+    {
+        CSV,
+        XLSX,
+        OUTLOOKNATIVECSV
+    }
+}

@@ -1,0 +1,12 @@
+namespace JalvoVik
+{
+    public enum EnumItemCategory
+    {
+        ALL,
+        MAIL,
+        CONTACT,
+        CALENDAR,
+        TASK,
+        JOURNAL
+    }
+}
