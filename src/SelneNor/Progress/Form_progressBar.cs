@@ -227,12 +227,19 @@ namespace JalvoVik
                 options.ExportTasks,
                 options.ExportJournal
             };
-            bool[] selectedKinds = { options.ExportMail, options.ExportContacts, options.ExportCalendar, options.ExportTasks, options.ExportJournal };
+            var selectedKinds = new Dictionary<EnumItemCategory, bool>
+            {
+                { EnumItemCategory.MAIL, options.ExportMail },
+                { EnumItemCategory.CONTACT, options.ExportContacts },
+                { EnumItemCategory.CALENDAR, options.ExportCalendar },
+                { EnumItemCategory.TASK, options.ExportTasks },
+                { EnumItemCategory.JOURNAL, options.ExportJournal }
+            };
             var folderEmails = new Dictionary<FolderNodeInfo, Dictionary<int, HashSet<string>>>();
             EmailDictionary = NewEmailDictionary(selectedFields);
 
             ForEachItem(
-                kind => kind != null && selectedKinds[(int)kind.Value - 1],
+                kind => kind != null && selectedKinds[kind.Value],
                 options.EnableDateFilter, options.FromDate, options.ToDate,
                 (folder, kind, message) =>
                 {
