@@ -248,6 +248,8 @@ namespace JalvoVik
                         return;
 
                     AddAddresses(EmailDictionary, details);
+                    if (!options.MaintainFolderHierarchy)
+                        return;
                     if (!folderEmails.ContainsKey(folder))
                         folderEmails[folder] = NewEmailDictionary(selectedFields);
                     AddAddresses(folderEmails[folder], details);
