@@ -194,6 +194,16 @@ namespace SelneNor.Tests
         }
 
         [Fact]
+        public void AnAttachmentIsSavedByItsNameAloneInItsFolderAndANamelessOneAsAttachment()
+        {
+            string store = "<folder name=\"F\">" +
+                           Message("IPM.Note", Day, Attachment("../../escaped.txt", 3) + "<attachment>AAEC</attachment>") +
+                           "</folder>";
+
+            Assert.Equal(new[] { "F/Attachment", "F/escaped.txt" }, Extract(store, Kinds(EnumItemCategory.ALL)));
+        }
+
+        [Fact]
         public void TheLiteVersionReadsOnlyTheDemoLimitOfItemsAndSaysSo()
         {
             string store = "<folder name=\"F\">" +

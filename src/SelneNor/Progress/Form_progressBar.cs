@@ -168,13 +168,17 @@ namespace JalvoVik
                 {
                     foreach (MapiAttachment attachment in message.Attachments)
                     {
-                        if (!IsFileTypeMatch(m_exportOptions.AttachmentFileType, attachment.LongFileName) ||
+                        // Only the name part, so that the file stays in its folder; a nameless attachment is saved as "Attachment".
+                        string fileName = Path.GetFileName(attachment.LongFileName ?? "");
+                        if (fileName.Trim('.').Length == 0)
+                            fileName = "Attachment";
+                        if (!IsFileTypeMatch(m_exportOptions.AttachmentFileType, fileName) ||
                             !IsFileSizeMatch(m_exportOptions.AttachmentFileSize, attachment.BinaryData.Length))
                             continue;
 
                         string folderPath = Path.Combine(outputFolder, folder.FolderPath);
                         Directory.CreateDirectory(folderPath);
-                        File.WriteAllBytes(GetUniqueFilePath(folderPath, attachment.LongFileName), attachment.BinaryData);
+                        File.WriteAllBytes(GetUniqueFilePath(folderPath, fileName), attachment.BinaryData);
                         saved++;
                     }
                 });
