@@ -21,6 +21,7 @@ namespace JalvoVik
         private Panel panelNotes;
         private Label lblHeaderName;
         private Panel panelOther;
+        private readonly Font m_sectionFont = new Font("Segoe UI", 10, FontStyle.Bold);
         public ContactDetails()
         {
             InitializeComponent();
@@ -30,10 +31,12 @@ namespace JalvoVik
             if (message == null)
                 return;
 
+            var shownControls = new[] { panelContact, panelOther, panelWork, panelNotes }.SelectMany(p => p.Controls.Cast<Control>()).ToList();
             panelContact.Controls.Clear();
             panelOther.Controls.Clear();
             panelWork.Controls.Clear();
             panelNotes.Controls.Clear();
+            shownControls.ForEach(c => c.Dispose());
 
             var contact = message.ToMapiMessageItem() as Aspose.Email.Mapi.MapiContact;
 
@@ -242,7 +245,7 @@ namespace JalvoVik
             Label l = new Label();
             l.Text = title ?? "";
             l.AutoSize = true;            
-            l.Font = new Font("Segoe UI", 10, FontStyle.Bold);
+            l.Font = m_sectionFont;
             l.ForeColor = Color.Black;
             
             l.Dock = DockStyle.Top;
@@ -288,6 +291,8 @@ namespace JalvoVik
             {
                 components.Dispose();
             }
+            if (disposing)
+                m_sectionFont.Dispose();
             base.Dispose(disposing);
         }
 
