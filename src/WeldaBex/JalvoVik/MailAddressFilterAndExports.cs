@@ -248,7 +248,7 @@ namespace JalvoVik
                     return;
                 }
 
-                Form_progressBar pb = new Form_progressBar(
+                using Form_progressBar pb = new Form_progressBar(
                     m_loadedOst,
                     m_folderMap,
                     m_MailAddressExportOptions,

@@ -117,7 +117,7 @@ namespace JalvoVik
             this.DialogResult = DialogResult.OK;
 
             CExportOptions cExportOptions = GetSelectedObject();
-            Form_progressBar form_ProgressBar = new Form_progressBar(m_loadedOst, m_folderMap);
+            using Form_progressBar form_ProgressBar = new Form_progressBar(m_loadedOst, m_folderMap);
 
             form_ProgressBar.SetValues(m_ostFilePath, cExportOptions, toolVersion);
             form_ProgressBar.ShowDialog();
