@@ -34,15 +34,16 @@ namespace SelneNor.Tests
                 Assert.Equal(new[] { "Anna Berg", "Lars Holm" }, items.Items.Cast<ListViewItem>().Select(i => i.Text));
 
                 items.Items[0].Selected = true;
-                List<string> shown = Texts(Get<ContactDetails>(mainForm, "contactDetails")).ToList();
+                ContactDetails contactDetails = Get<ContactDetails>(mainForm, "contactDetails");
+                List<string> shown = Texts(contactDetails).ToList();
                 foreach (string text in new[] { "Anna Berg", "anna.berg@example.com", "+47 22 00 11 22", "+47 900 11 222", "+47 22 33 44 55",
                                                 "Berg Consulting", "Director", "Storgata 1, Oslo, 0155, Norway", "Met at the spring fair." })
                     Assert.Contains(text, shown);
 
-                Control annasRow = Get<Panel>(Get<ContactDetails>(mainForm, "contactDetails"), "panelContact").Controls[0];
+                Control annasRow = Get<Panel>(contactDetails, "panelContact").Controls[0];
                 items.Items[0].Selected = false;
                 items.Items[1].Selected = true;
-                Assert.Contains("Fjordveien 7, Bergen, 5003, Norway", Texts(Get<ContactDetails>(mainForm, "contactDetails")));
+                Assert.Contains("Fjordveien 7, Bergen, 5003, Norway", Texts(contactDetails));
                 Assert.True(annasRow.IsDisposed);
                 Assert.Empty(answerer.Messages);
             }
