@@ -169,10 +169,11 @@ namespace JalvoVik
                     foreach (MapiAttachment attachment in message.Attachments)
                     {
                         // Only the name part, so that the file stays in its folder; a nameless attachment is saved as "Attachment".
+                        // An embedded message has no binary data to write and is passed over.
                         string fileName = Path.GetFileName(attachment.LongFileName ?? "");
                         if (fileName.Trim('.').Length == 0)
                             fileName = "Attachment";
-                        if (!IsFileTypeMatch(m_exportOptions.AttachmentFileType, fileName) ||
+                        if (attachment.BinaryData == null || !IsFileTypeMatch(m_exportOptions.AttachmentFileType, fileName) ||
                             !IsFileSizeMatch(m_exportOptions.AttachmentFileSize, attachment.BinaryData.Length))
                             continue;
 
