@@ -17,7 +17,7 @@ namespace JalvoVik
         private bool m_updatingCheckboxes = false;
         private LicenseApi.ToolVersion toolVersion = LicenseApi.ToolVersion.Lite;
 
-        public FilterAndExport(PersonalStorage loadedOst, Dictionary<string, FolderNodeInfo> m_folderMap, string ostFilePath, LicenseApi.ToolVersion toolVersion, CExportOptions cExportOptions)
+        public FilterAndExport(PersonalStorage loadedOst, Dictionary<string, FolderNodeInfo> folderMap, string ostFilePath, LicenseApi.ToolVersion toolVersion, CExportOptions cExportOptions)
         {
             InitializeComponent();
             m_exportOption = cExportOptions ?? new CExportOptions();
@@ -29,7 +29,7 @@ namespace JalvoVik
             tbNetworkPath.ReadOnly = true;
 
             m_loadedOst = loadedOst;
-            this.m_folderMap = m_folderMap;
+            m_folderMap = folderMap;
             m_ostFilePath = ostFilePath;
             this.toolVersion = toolVersion;
 
